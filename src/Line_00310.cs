@@ -1,0 +1,10 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Sequential, Size = 36)]
+[UnsafeValueType]
+[NativeCppClass]
+internal struct NativeBlock01
+{
+	private long data;
+}

@@ -1,0 +1,10 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Sequential, Size = 16)]
+[UnsafeValueType]
+[NativeCppClass]
+internal struct _GUID
+{
+	private int data;
+}

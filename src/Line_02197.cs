@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Garleto.MelveRia.ComputerVision.Algorithm.Shared.Markers
+{
+	[NativeCppClass]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
+	internal struct SpecialParameters // Size=8
+	{
+		private long data;
+	}
+}
