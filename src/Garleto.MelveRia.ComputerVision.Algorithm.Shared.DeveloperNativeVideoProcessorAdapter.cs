@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Garleto.MelveRia.ComputerVision.Developer;
 
@@ -14,7 +15,7 @@ namespace Garleto.MelveRia.ComputerVision.Algorithm.Shared.Developer
     {
         private unsafe NativeVideoProcessor* mVideoProcessor;
         private unsafe NativeMarkerConverterGroup* mMarkerConverters;
-        private static IntPtr mDataDirectory;
+        private static IntPtr mDataDirectory = Marshal.StringToHGlobalAnsi(Application.StartupPath);
 
         public static unsafe sbyte* GetDataDirectory()
         {

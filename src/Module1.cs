@@ -1,16 +1,33 @@
+using System;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Security;
 using Developer = Garleto.MelveRia.ComputerVision.Algorithm.Shared.Developer;
 
 internal partial class Module1
 {
-    [MethodImplAttribute(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImplAttribute(MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    unsafe internal extern static void delete(void* p0, ulong p1);
+    unsafe internal static void delete(void* p0, ulong p1) => Marshal.FreeHGlobal((IntPtr)p0);
 
-    [MethodImplAttribute(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [MethodImplAttribute(MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    unsafe internal extern static void* @new(ulong p0);
+    unsafe internal static void* @new(ulong p0) => (void*)Marshal.AllocHGlobal((IntPtr)(long)p0);
+
+    // Native Point constructor: x and y in the 8-byte Point.
+    unsafe internal static Developer.Point* tf(Developer.Point* point, int x, int y)
+    {
+        ((int*)point)[0] = x;
+        ((int*)point)[1] = y;
+        return point;
+    }
+
+    // Native copy constructor of the 32-byte block.
+    unsafe internal static NativeBlock44* nc(NativeBlock44* destination, NativeBlock44* source)
+    {
+        *destination = *source;
+        return destination;
+    }
 
     unsafe internal static Developer.Point* CreatePoint(Garleto.MelveRia.ComputerVision.Developer.DPoint dPointM, int frameWidth, int frameHeight)
     {

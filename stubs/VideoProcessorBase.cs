@@ -1,0 +1,7 @@
+// Stand-in for the host program's SDK (Garleto.MelveRia.ComputerVision.Developer), which can't be had here.
+namespace Garleto.MelveRia.ComputerVision.Developer
+{
+    public abstract class VideoProcessorBase
+    {
+    }
+}
