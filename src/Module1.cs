@@ -8,14 +8,14 @@ internal partial class Module1
 {
     [MethodImplAttribute(MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    unsafe internal static void delete(void* p0, ulong p1) => Marshal.FreeHGlobal((IntPtr)p0);
+    unsafe internal static void delete(void* pointer, ulong size) => Marshal.FreeHGlobal((IntPtr)pointer);
 
     [MethodImplAttribute(MethodImplOptions.PreserveSig)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    unsafe internal static void* @new(ulong p0) => (void*)Marshal.AllocHGlobal((IntPtr)(long)p0);
+    unsafe internal static void* @new(ulong size) => (void*)Marshal.AllocHGlobal((IntPtr)(long)size);
 
     // Native Point constructor: x and y in the 8-byte Point.
-    unsafe internal static Developer.Point* tf(Developer.Point* point, int x, int y)
+    unsafe internal static Developer.Point* PointConstructor(Developer.Point* point, int x, int y)
     {
         ((int*)point)[0] = x;
         ((int*)point)[1] = y;
@@ -23,30 +23,30 @@ internal partial class Module1
     }
 
     // Native copy constructor of the 32-byte block.
-    unsafe internal static NativeBlock44* nc(NativeBlock44* destination, NativeBlock44* source)
+    unsafe internal static NativeBlock44* BlockCopyConstructor(NativeBlock44* destination, NativeBlock44* source)
     {
         *destination = *source;
         return destination;
     }
 
-    unsafe internal static Developer.Point* CreatePoint(Garleto.MelveRia.ComputerVision.Developer.DPoint dPointM, int frameWidth, int frameHeight)
+    unsafe internal static Developer.Point* CreatePoint(Garleto.MelveRia.ComputerVision.Developer.DPoint dPoint, int frameWidth, int frameHeight)
     {
         Developer.Point* point = (Developer.Point*)@new(8UL);
-        bool n = false;
+        bool constructed = false;
         try
         {
             Developer.Point* result = null;
             if (point != null)
             {
-                result = tf(point, (int)(dPointM.X * frameWidth / 100.0), (int)(dPointM.Y * frameHeight / 100.0));
+                result = PointConstructor(point, (int)(dPoint.X * frameWidth / 100.0), (int)(dPoint.Y * frameHeight / 100.0));
             }
-            n = true;
+            constructed = true;
             return result;
         }
         finally
         {
-            if (!(n))
-            delete((void*)point, 8UL);
+            if (!constructed)
+                delete(point, 8UL);
         }
     }
 

@@ -23,7 +23,7 @@ struct NativeBlock44
 	{
 		if (destination != null)
 		{
-			Module1.nc(destination, source);
+			Module1.BlockCopyConstructor(destination, source);
 		}
 	}
 }
