@@ -9,7 +9,7 @@ namespace Garleto.MelveRia.ComputerVision.Algorithm.Shared.Developer
     {
         public abstract unsafe object Convert(void* nativeMarker);
 
-        public abstract  ulong GetNativeTypeId();
+        public abstract ulong GetNativeTypeId();
     }
     public class NativeVideoProcessorAdapter : VideoProcessorBase
     {
@@ -19,7 +19,7 @@ namespace Garleto.MelveRia.ComputerVision.Algorithm.Shared.Developer
 
         public static unsafe sbyte* GetDataDirectory()
         {
-            return (sbyte*)((void*)mDataDirectory);
+            return (sbyte*)mDataDirectory;
         }
     }
 }

@@ -13,6 +13,6 @@ namespace Garleto.MelveRia.ComputerVision.Algorithm.VideoPrivacy
         public override bool IsEnabled => true;
         public override bool CanProcessVideo => true;
         public override bool CanProcessImage => true;
-        public override string Localization => ("StringAlgoPrivacy");
+        public override string Localization => "StringAlgoPrivacy";
     }
 }

@@ -21,7 +21,7 @@ namespace ModuleLoading
 
 		/// <summary>Initializes a ModuleLoadException instance with a specified error message and exception cause.</summary>
 		/// <param name="message">The message that describes the error.</param>
-		/// <param name="innerException">The Exception that cased the exception.</param>
+		/// <param name="innerException">The Exception that caused the exception.</param>
 		public ModuleLoadException(string message, Exception innerException) : base(message, innerException)
 		{
 		}

@@ -27,7 +27,7 @@ namespace ModuleLoading
 
 		/// <summary>Initializes a ModuleLoadExceptionHandlerException instance with a specified error message and exception cause and an exception that caused an exception to occur in the exception handler for the module-load exception.</summary>
 		/// <param name="message">The message that describes the error.</param>
-		/// <param name="innerException">The Exception that cased the exception.</param>
+		/// <param name="innerException">The Exception that caused the exception.</param>
 		/// <param name="nestedException">The exception that caused an exception to occur in the exception handler for the module-load exception.</param>
 		public ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException)
 		{
@@ -73,12 +73,7 @@ namespace ModuleLoading
 				nestedText = string.Empty;
 			}
 
-			object[] array = new object[4];
-			array[0] = GetType();
-			array[1] = Message != null ? Message : string.Empty;
-			array[2] = innerText != null ? innerText : string.Empty;
-			array[3] = nestedText != null ? nestedText : string.Empty;
-			return string.Format(formatString, array);
+			return string.Format(formatString, GetType(), Message ?? string.Empty, innerText ?? string.Empty, nestedText ?? string.Empty);
 		}
 
 		/// <summary>Populates a SerializationInfo with the data needed to serialize the ModuleLoadException.</summary>
